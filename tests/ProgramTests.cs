@@ -8,7 +8,7 @@ namespace kvadr_rovnice.Tests
 {
     public class ProgramTests
     {
-        // Spustí Main programu tak, jak ho spouští systém, a vrátí vše, co vypíše po poslední výzvě.
+        // Spustí Main programu tak, jak ho spouští systém, a porovná vše, co vypíše po poslední výzvě.
         [Theory]
         [InlineData("1\n-3\n2\n", "Rovnice má dva kořeny: x1=2.00,x2=1.00")]
         [InlineData("1\n2\n1\n", "Rovnice má jeden dvojnásobný kořen x=-1.00")]
